@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace Zalsavia.Common
+{
+	[XamlFilePath("Resources.xaml")]
+	public partial class Resources : ContentPage
+	{
+		public Resources()
+		{
+			// Loads the layout from Resources.xaml; without it the page stays empty.
+			InitializeComponent();
+		}
+	}
+}
