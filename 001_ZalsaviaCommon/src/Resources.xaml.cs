@@ -3,7 +3,6 @@ using Xamarin.Forms.Xaml;
 
 namespace Zalsavia.Common
 {
-	[XamlFilePath("Resources.xaml")]
 	public partial class Resources : ContentPage
 	{
 		public Resources()
